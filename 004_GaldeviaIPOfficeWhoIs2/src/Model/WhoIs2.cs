@@ -618,14 +618,13 @@ namespace Galdevia.IPOffice.WhoIs2
                         byte[] b1 = ipUpper.GetAddressBytes();
                         byte[] b2 = ipLower.GetAddressBytes();
                         int i;
-                        // Compares byte by byte from the first byte. A range is accepted as soon
-                        // as any byte of the upper address is greater than the same byte of the
-                        // lower.
+                        // Compares the addresses as numbers: the first byte that differs decides,
+                        // and the upper address must be greater than the lower.
                         for (i = 0; i < 4; ++i)
                         {
-                            if (b1[i] > b2[i]) break;
+                            if (b1[i] != b2[i]) break;
                         }
-                        if (i == 4)
+                        if (i == 4 || b1[i] < b2[i])
                         {
                             bRet = false;
                         }
