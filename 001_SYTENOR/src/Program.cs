@@ -223,7 +223,7 @@ namespace SYTENOR
                     // The profile is checked with getConfig before it is assigned, so a misspelled
                     // name never reaches the station. The name change below still runs when this
                     // check fails.
-                    if (m_Admin.getConfig(getRequest).result == AdministrationService.ResultCode.Success)
+                    if (m_Admin.getConfig(getRequest).result == AdministrationService.ConfigResult.Success)
                     {
                         station.profile = NewProfileName;
                         AdministrationService.ConfigObject configItem = new AdministrationService.ConfigObject();
@@ -286,7 +286,7 @@ namespace SYTENOR
                         listConfigRequest.configObjectType = AdministrationService.ConfigObjectType.User;
                         AdministrationService.listConfigResponse listResponse = m_Admin.listConfig(listConfigRequest);
 
-                        if (listResponse.result == AdministrationService.ResultCode.Success)
+                        if (listResponse.result == AdministrationService.ConfigResult.Success)
                         {
 
                             string SearchExt = "ext_" + extension;
