@@ -166,6 +166,8 @@ namespace SYTENOR
                         station.addresses[0].doNotDisturb = false;
                         Console.WriteLine("Setting DND to disabled.");
                     }
+                    // Without the Specified flag the serializer leaves doNotDisturb out of the request.
+                    station.addresses[0].doNotDisturbSpecified = true;
                     AdministrationService.ConfigObject configItem = new AdministrationService.ConfigObject();
                     configItem.Item = station;
                     AdministrationService.modifyConfigRequest modifyConfigRequest = new AdministrationService.modifyConfigRequest();
