@@ -4,7 +4,7 @@
 One HTTPS server (default 127.0.0.1:8081, the name localhost) with two paths:
   /AdministrationService  searchStations, getConfig, modifyConfig, searchAddresses, listConfig
   /BradetecService        the call-control operations that 001's BradetecClient calls
-SOAP 1.1 document/literal, text/xml, basic authentication checked against the seed's account.
+SOAP 1.1 document/literal, text/xml, basic authentication checked against the seed's accounts.
 It keeps a small model seeded from telephony_seed.xml and answers from it and from what it was
 sent; nothing is canned. Usage: telephony_server.py CERT KEY [SEED] [PORT]
 """
@@ -17,6 +17,7 @@ ADM = "http://admin.belrarel.com/"
 SPH = "http://ws.spherecom.com/"
 BEL = "http://ws.belrarel.com/"
 LOCK = threading.RLock()
+ET.register_namespace("soap", SOAP)
 
 
 def q(ns, tag):
@@ -106,8 +107,8 @@ class Admin:
 
 # ---------------------------------------------------------------- Bradetec (call control)
 class Bradetec:
-    def __init__(self, seed, account):
-        self.account = account
+    def __init__(self, seed, accounts):
+        self.allowed = {a for a, ok in accounts.items() if ok}
         self.terminals = {}
         for t in seed.iter("terminal"):
             self.terminals[t.get("value")] = {
@@ -155,7 +156,7 @@ class Bradetec:
 
     # operations
     def startSession(self, req, user, password):
-        if (user, password) != self.account:
+        if (user, password) not in self.allowed:
             return self.reply("startSession", result="NoPermission")
         sid = "S-%d" % next(self.ids)
         self.sessions[sid] = {"monitored": set(), "events": [], "seq": itertools.count(1)}
@@ -197,16 +198,22 @@ class Bradetec:
             return self.reply(op, result="NoSuchCall")
         if call["state"] not in want_states:
             return self.reply(op, result="InvalidCallState")
+        peer = self.calls.get(call["peer"])
         if new_state is None:
-            self.end(call, "Answered" if call["answered"] else "Missed", text(req, "number", BEL))
+            transfer_to = text(req, "number", BEL)
+            self.end(call, transfer_to)
+            if peer is not None and not transfer_to:
+                self.end(peer)
         else:
-            call["state"] = new_state
-            call["answered"] = call["answered"] or new_state == "Connected"
-            self.event(term, "Call" + new_state, cid)
+            for c in [call] + ([peer] if peer is not None and call["state"] == "Ringing" else []):
+                c["state"] = new_state
+                c["answered"] = c["answered"] or new_state == "Connected"
+                self.event(c["terminal"], "Call" + new_state, c["id"])
         return self.reply(op, result="Success")
 
-    def end(self, call, outcome, transfer_to=None):
+    def end(self, call, transfer_to=None):
         del self.calls[call["id"]]
+        outcome = "Answered" if call["answered"] else "Missed"
         log = ET.Element(q(BEL, "history"))
         for tag, who in (("originator", call["from"]), ("receiver", call["to"])):
             p = child(log, BEL, tag)
@@ -232,9 +239,10 @@ class Bradetec:
         legs = [(term, False, "Connected" if number not in self.terminals else "Dialing")]
         if number in self.terminals:
             legs.append((number, True, "Ringing"))
-        for t, incoming, state in legs:
-            cid = next(self.ids)
+        ids = [next(self.ids) for _ in legs]
+        for (t, incoming, state), cid in zip(legs, ids):
             self.calls[cid] = {"id": cid, "terminal": t, "from": term, "to": number, "state": state,
+                               "peer": ids[1 - ids.index(cid)] if len(ids) == 2 else None,
                                "incoming": incoming, "answered": state == "Connected",
                                "start": now.strftime("%Y-%m-%dT%H:%M:%SZ"), "t0": now}
             self.event(t, "Call" + state, cid, number if not incoming else term)
@@ -362,7 +370,7 @@ class Handler(BaseHTTPRequestHandler):
         if auth.startswith("Basic "):
             user, _, pw = base64.b64decode(auth[6:]).decode("utf-8").partition(":")
             creds = (user, pw)
-        if creds != self.server.account:
+        if creds not in self.server.accounts:
             return self.send(401, b"", [("WWW-Authenticate", 'Basic realm="telephony"')])
         path = self.path.split("?")[0]
         service = {"/AdministrationService": self.server.admin, "/BradetecService": self.server.bradetec}.get(path)
@@ -395,11 +403,10 @@ def main():
     cert, key = sys.argv[1], sys.argv[2]
     seed = ET.parse(sys.argv[3] if len(sys.argv) > 3 else __file__.rsplit("/", 1)[0] + "/telephony_seed.xml").getroot()
     port = int(sys.argv[4]) if len(sys.argv) > 4 else 8081
-    acc = seed.find("account")
     srv = ThreadingHTTPServer(("127.0.0.1", port), Handler)
-    srv.account = (acc.get("user"), acc.get("password"))
+    srv.accounts = {(a.get("user"), a.get("password")): a.get("bradetec") == "true" for a in seed.iter("account")}
     srv.admin = Admin(seed.find(q(ADM, "admin")))
-    srv.bradetec = Bradetec(seed.find("bradetec"), srv.account)
+    srv.bradetec = Bradetec(seed.find("bradetec"), srv.accounts)
     ctx = ssl.SSLContext(ssl.PROTOCOL_TLS_SERVER)
     ctx.load_cert_chain(cert, key)
     srv.socket = ctx.wrap_socket(srv.socket, server_side=True)
