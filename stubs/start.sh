@@ -3,7 +3,8 @@
 # - a localhost certificate, made here once and trusted by this machine (Mono's store included),
 #   so that the programs' strict certificate checks pass;
 # - LocalMachine\Software in Mono's registry (Windows always has it; WhoIs2Crtl writes below it);
-# - the telephony stand-in on https://localhost:8081 (telephony_server.py).
+# - the telephony stand-in on https://localhost:8081 (telephony_server.py);
+# - the unit stand-in on 127.0.0.1-3, TCP 50802 and HTTPS 7070 (unit_server.py).
 set -u
 cd "$(dirname "$0")"
 mkdir -p run
@@ -22,9 +23,12 @@ start() { # name, command...
   echo $! > "run/$name.pid"
 }
 start telephony python3 telephony_server.py run/server.crt run/server.key telephony_seed.xml 8081
+start units python3 unit_server.py run/server.crt run/server.key units_seed.xml 50802 7070
 for i in $(seq 50); do
   python3 - <<'PY' 2>/dev/null && exit 0
-import socket; socket.create_connection(("127.0.0.1", 8081), 1).close()
+import socket
+for port in (8081, 50802, 7070):
+    socket.create_connection(("127.0.0.1", port), 1).close()
 PY
   sleep 0.1
 done

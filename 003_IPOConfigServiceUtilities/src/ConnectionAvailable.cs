@@ -82,14 +82,12 @@ namespace IPOConfigService.Utilities
                 // The wait result is ignored; completion is checked on the next line instead.
                 result.AsyncWaitHandle.WaitOne(LongConnectionTimeOut, false);
 
-                // The connect call is not ended with EndConnect, so a refused connection only
-                // shows up when Send throws.
-                if (!result.IsCompleted) iposocket.Disconnect(true);
+                // The connect call is not ended with EndConnect; a connection that timed out or was
+                // refused leaves the socket unconnected, and nothing answers there.
+                if (!result.IsCompleted || !iposocket.Connected) return false;
 
                 byte[] bytestosend = System.Text.Encoding.ASCII.GetBytes("nasystemw/who_is3");
 
-                // Send throws if the socket is not connected, so this method can throw rather than
-                // return false.
                 int iPacketsSent = iposocket.Send(bytestosend);
                 if (iPacketsSent == bytestosend.Length)
                 {
