@@ -363,9 +363,9 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
             {
                 if (ncManagedKeyTest.IsCallAppearance)
                 {
-                    if (ncManagedKeyTest.KeyNumber + 1 < dssKeys.Count)
+                    if (ncManagedKeyTest.KeyNumber < dssKeys.Count)
                     {
-                        ManagedDSSKey nextKey = dssKeys[(ncManagedKeyTest.KeyNumber) + 1] as ManagedDSSKey;
+                        ManagedDSSKey nextKey = dssKeys[ncManagedKeyTest.KeyNumber] as ManagedDSSKey;
                         if (nextKey != null && nextKey.IsCallAppearance)
                         {
                             validationLog.AddEntry(user.ManagedGUID, ValidationAuditCollection.AuditTypeEnum.Error, "DSSKey", "Key " + ncManagedKeyTest.KeyNumber.ToString() + "- Call Appearances must be programmed in a contiguous block starting at button 1! This button will not be deleted.");
@@ -944,6 +944,7 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                     ncActionObject = new ManagedFeatureId(ShortCodeFeature.FORWARD_OFF_ID);
                     break;
                 case "ForwardHuntGroupCallsOff":
+                case "ForwardHuntgroupCallsOff":
                     ncActionObject = new ManagedFeatureId(ShortCodeFeature.FORWARD_HG_OFF_RING_ID);
                     break;
                 case "GroupPaging":
@@ -1074,13 +1075,13 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                         }
                         else
                         {
-                            validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "AddGroup", "Invalid name");
+                            validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "Group", "Invalid name");
                         }
                     }
                 }
                 else
                 {
-                    validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "AddGroup", "Duplicate name");
+                    validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "Group", "Duplicate name");
                 }
             }
             else
@@ -1152,7 +1153,7 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                 }
                 else
                 {
-                    validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "Group.Update", "invalid name");
+                    validationLog.AddEntry(guid, ValidationAuditCollection.AuditTypeEnum.Error, "Group", "invalid name");
                 }
 
                 cloneHuntGroup.Dispose();
