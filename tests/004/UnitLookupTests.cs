@@ -12,15 +12,6 @@ using Xunit;
 // The scanning model against the unit stand-in started by tests/run.sh (units on 127.0.0.1-3).
 public class UnitLookupTests
 {
-    static void Pump(Func<bool> done, int seconds)
-    {
-        var watch = Stopwatch.StartNew();
-        while (!done() && watch.Elapsed.TotalSeconds < seconds)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
 
     [Fact]
     public void ManagerScanFindsTheUnitsAndReportsProgress()
@@ -31,10 +22,10 @@ public class UnitLookupTests
         manager.eFoundIPOCallback += lipo => { lock (found) found.Add(lipo.ToString()); };
         manager.efireProgress += (s, e) => progress.Add(e.Progress + "/" + e.MaxValue);
         Assert.True(manager.StartScan());
-        Pump(() => progress.Contains("4/4"), 20);
-        Pump(() => false, 1); // the manager's next tick ends the scan
+        MessageLoop.Pump(() => progress.Contains("4/4"), 20);
+        MessageLoop.Pump(() => false, 1); // the manager's next tick ends the scan
         int events = progress.Count;
-        Pump(() => false, 1);
+        MessageLoop.Pump(() => false, 1);
         Assert.Equal(events, progress.Count); // the timer has stopped
         Assert.Equal(new[] { "oldpbx, 127.0.0.3, IP406 V2, 4.2(17)", "pbx1, 127.0.0.1, IP500 V2, 11.1.3.0 build 17", "pbx2, 127.0.0.2, IP500 V2, 10.0.0.0 build 5" },
             found.OrderBy(f => f));
@@ -58,7 +49,7 @@ public class UnitLookupTests
         Assert.Equal(254, whoIs.ActiveCount);
         whoIs.Start();
         whoIs.StopScan();
-        Pump(() => !whoIs.IsStillScanning(), 20);
+        MessageLoop.Pump(() => !whoIs.IsStillScanning(), 20);
         Assert.False(whoIs.IsStillScanning());
         Assert.Equal(0, whoIs.ActiveCount);
         Assert.InRange(checkedCount, 0, 100);

@@ -55,15 +55,6 @@ public class WhoIs2CrtlTests : IDisposable
         return () => caption;
     }
 
-    static void Pump(Func<bool> done, int seconds)
-    {
-        var watch = Stopwatch.StartNew();
-        while (!done() && watch.Elapsed.TotalSeconds < seconds)
-        {
-            Application.DoEvents();
-            Thread.Sleep(20);
-        }
-    }
 
     [Fact]
     public void ListsThisMachinesInterfacesAndSelectedRowsFillTheCriteria()
@@ -109,7 +100,7 @@ public class WhoIs2CrtlTests : IDisposable
         Click(scan);
         Assert.Equal("Warning", caption());
         Assert.Equal("Stop Scan", scan.Text);
-        Pump(() => scan.Text == "Scan", 20);
+        MessageLoop.Pump(() => scan.Text == "Scan", 20);
         Assert.Equal("Scan", scan.Text);
 
         var located = Find<ListView>("lstLocatedIPOs");
@@ -138,7 +129,7 @@ public class WhoIs2CrtlTests : IDisposable
         Click(Find<LinkLabel>("btnScan"));
         Assert.Equal("Warning", caption());
         Assert.Equal("Scan", Find<LinkLabel>("btnScan").Text);
-        Pump(() => false, 1);
+        MessageLoop.Pump(() => false, 1);
         Assert.Empty(Find<ListView>("lstLocatedIPOs").Items);
     }
 }
