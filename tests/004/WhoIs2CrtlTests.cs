@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Galdevia.IPOffice.WhoIs2;
 using Microsoft.Win32;
