@@ -120,6 +120,14 @@ public class ConfigBaseServicesTests : IDisposable
     }
 
     [Fact]
+    public void EachFindingIsReportedOnce()
+    {
+        XElement results = Set(Changes("<User Opp='Update' Guid='" + Bob + "'><DSSKeys><DSSKey Key='9' Opp='Delete'/></DSSKeys></User>"), false);
+        Assert.StartsWith("Errors=0 Warning=1 ", Summary(results));
+        Assert.Single(results.Elements("ValidationResult"), r => (string)r.Element("Message") == "Key 9 does not exist");
+    }
+
+    [Fact]
     public void AnErrorFindingBlocksTheUpload()
     {
         XElement results = Set(Changes("<User Opp='Add' Guid='new-1'><Name>Dave</Name><Extn>201</Extn></User>"), true);

@@ -457,14 +457,13 @@ namespace Galdevia.IPO.ValidationAudit
                 if ((preAuditCollection.TryGetValue(postAuditKey, out preAuditEntries) &&
                     (postAuditCollection.TryGetValue(postAuditKey, out postAuditEntries)))) 
                 {
-                    // The loops do not deduplicate. For example, two Audit entries with FieldName
-                    // "X" and one finding on "X" add that finding twice, and it is also counted
-                    // twice.
+                    // A finding is added once, however many Audit entries of its record share
+                    // its FieldName.
                     foreach (ValidationAuditEntry preEntry in preAuditEntries)
                     {
                         foreach (ValidationAuditEntry postEntry in postAuditEntries)
                         {
-                            if (preEntry.FieldName == postEntry.FieldName)
+                            if (preEntry.FieldName == postEntry.FieldName && !_verifiedValidationList.Contains(postEntry))
                             {
                                 _verifiedValidationList.Add(postEntry);
                             }
