@@ -261,10 +261,10 @@ namespace SYTENOR
                         {
                             AdministrationService.Address address = addressResponse.addresses[0];
 
-                            // Both names are written together. A blank -f or -l clears that name
-                            // rather than leaving it as it was.
-                            address.firstName = NewFName;
-                            address.lastName = NewLName;
+                            // Only the names given are written; a blank -f or -l leaves that name
+                            // as it was.
+                            if (NewFName.Length > 0) address.firstName = NewFName;
+                            if (NewLName.Length > 0) address.lastName = NewLName;
                             Console.WriteLine("Changing station names first [" + address.firstName + "] Last [" + address.lastName + "]");
 
                             AdministrationService.ConfigObject configItem = new AdministrationService.ConfigObject();
@@ -313,8 +313,8 @@ namespace SYTENOR
                                             AdministrationService.ConfigObject configItem = new AdministrationService.ConfigObject();
 
                                             // Change the name
-                                            thisUser.firstName = NewFName;
-                                            thisUser.lastName = NewLName;
+                                            if (NewFName.Length > 0) thisUser.firstName = NewFName;
+                                            if (NewLName.Length > 0) thisUser.lastName = NewLName;
                                             Console.WriteLine("Changing station names first [" + thisUser.firstName + "] Last [" + thisUser.lastName + "]");
 
                                             configItem.Item = thisUser;

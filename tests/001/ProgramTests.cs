@@ -73,6 +73,12 @@ public class ProgramTests
         Assert.Equal(new[] { "Ann", last }, new[] { address.firstName, address.lastName });
         Assert.Equal(last, UserById("u2").lastName);
         Assert.Equal(before, UserById("u1").lastName); // not user-centric: left alone
+
+        // A name that is not given stays as it was.
+        Run("-e 200 -f Bo");
+        address = Admin().searchAddresses(new searchAddressesRequest { addressValue = "200" }).addresses.Single();
+        Assert.Equal(new[] { "Bo", last }, new[] { address.firstName, address.lastName });
+        Assert.Equal(new[] { "Bo", last }, new[] { UserById("u2").firstName, UserById("u2").lastName });
     }
 
     [Fact]
