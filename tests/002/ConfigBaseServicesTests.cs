@@ -80,6 +80,15 @@ public class ConfigBaseServicesTests : IDisposable
     {
         Assert.Equal("Authentication problem", Assert.Throws<IPOCommuncationException>(() => services.GetUnitConfiguration(Unit, 50804, "Administrator", "wrong", "")).Message);
         Assert.Equal("Connection, Authentication problem", Assert.Throws<IPOCommuncationException>(() => services.GetUnitConfiguration(IPAddress.Parse("127.0.0.9"), 50804, "Administrator", "secret", "")).Message);
+        Assert.Throws<IPOCommuncationException>(() => services.GetUnitConfiguration(Unit, 50804, "Administrator", "wrong", ""));
+        Assert.Null(Connection()); // the refused login is disconnected
+        Assert.Throws<IPOCommuncationException>(() => services.SetUnitConfiguration(Changes(""), Unit, 50804, "Administrator", "wrong", "", false));
+        Assert.Null(Connection());
+    }
+
+    object Connection()
+    {
+        return typeof(ConfigBaseServices).GetField("service", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(services);
     }
 
     [Fact]
@@ -179,6 +188,22 @@ public class ConfigBaseServicesTests : IDisposable
         Assert.True(log.ErrorsCount > 0);
         services.TestChangeIPOConfig(Changes("<User Opp='Update' Guid='" + Bob + "'><DSSKeys><DSSKey Key='3' Opp='Delete'/></DSSKeys></User>"), config, new ValidationAuditCollection());
         Assert.Equal(2, config.GetUserRecordByName("Bob").NumberOfCallAppearances());
+
+        // A call appearance on a button past the listed keys is not contiguous either.
+        log = new ValidationAuditCollection();
+        services.TestChangeIPOConfig(Changes("<User Opp='Update' Guid='" + Bob + "'><DSSKeys><DSSKey Key='6' Opp='Add'><ActionObject>CallAppearance</ActionObject></DSSKey></DSSKeys></User>"), config, log);
+        Assert.Contains(log, e => e.ValidationMessage == "ValidateKeyChange - Call Appearance keys must be contiguous");
+        Assert.Equal(2, config.GetUserRecordByName("Bob").NumberOfCallAppearances());
+    }
+
+    [Fact]
+    public void ABridgedAppearanceWithoutAButtonTakesTheFirst()
+    {
+        ManagedCfgSystem config = Config();
+        var log = new ValidationAuditCollection();
+        services.TestChangeIPOConfig(Changes("<User Opp='Update' Guid='" + Bob + "'><DSSKeys><DSSKey Key='4' Opp='Add'><ActionObject>BridgedAppearance</ActionObject><Data>Alice</Data></DSSKey></DSSKeys></User>"), config, log);
+        Assert.Equal(0, log.ErrorsCount);
+        Assert.Equal("Alice;1", config.GetUserRecordByName("Bob").DSSKeys.Cast<ManagedDSSKey>().Single(k => k.KeyNumber == 4).Data);
     }
 
     [Fact]

@@ -48,14 +48,20 @@ namespace Galdevia.IPO.ConfigBaseServices
             string cfgXml = "";
 
             // This throws IPOCommuncationException when the login does not reach read/write
-            // status, so the lines below run only after a successful load.
-            ipoConfig = getConfigFromIPOffice(ipAddress, portNumber, accountName, password, macAddress);
-
-            // disconnect from the IPOffice
-            if (service != null)
+            // status, so the lines below run only after a successful load; the connection is
+            // released either way.
+            try
             {
-                service.Dispose();
-                service = null;
+                ipoConfig = getConfigFromIPOffice(ipAddress, portNumber, accountName, password, macAddress);
+            }
+            finally
+            {
+                // disconnect from the IPOffice
+                if (service != null)
+                {
+                    service.Dispose();
+                    service = null;
+                }
             }
 
             if (ipoConfig != null)
@@ -89,14 +95,19 @@ namespace Galdevia.IPO.ConfigBaseServices
             xmlWriter = System.Xml.XmlWriter.Create(ms,xmlWriterSettings);
 
             //Make all the chages
-            UpdateUnitConfiguration(configuration, ipAddress, portNumber, accountName, password,
-                macAddress, true, resultsRecord);
-
-            // disconnect from the IPOffice
-            if (service != null)
+            try
             {
-                service.Dispose();
-                service = null;
+                UpdateUnitConfiguration(configuration, ipAddress, portNumber, accountName, password,
+                    macAddress, true, resultsRecord);
+            }
+            finally
+            {
+                // disconnect from the IPOffice, also when the login or the merge failed
+                if (service != null)
+                {
+                    service.Dispose();
+                    service = null;
+                }
             }
 
             // verify it with xsd and spit out the results of the transaction

@@ -472,11 +472,14 @@ namespace Galdevia.IPO.ValidationAudit
                 }
             }
 
-            // If nothing matched, CreateStats is skipped, so the counts from an earlier run or the
-            // setters stay in place rather than returning to zero.
+            // If nothing matched, the counts return to zero.
             if (_verifiedValidationList.Count > 0)
             {
                 CreateStats();
+            }
+            else
+            {
+                ResetStats();
             }
         }
 

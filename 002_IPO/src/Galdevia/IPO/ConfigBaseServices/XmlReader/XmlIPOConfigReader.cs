@@ -8,6 +8,7 @@ using Galdevia.IPO.ConfigBaseServices.Tools;
 using Galdevia.IPO.ValidationAudit;
 using Galdevia.IPO.ConfigBaseServices.EventLogSupport;
 using System.Diagnostics;
+using System.Linq;
 
 namespace Galdevia.IPO.ConfigBaseServices.XmlReader
 {
@@ -351,7 +352,9 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
         {
             ManagedDSSKey ncManagedKeyTest = null;
 
-            int keyNumber = Convert.ToInt32(XmlHelper.GetXmlAttributeValue(keyFromXml, "Key"));
+            // A missing or non-numeric key number is 0, which no key has.
+            int keyNumber;
+            int.TryParse(XmlHelper.GetXmlAttributeValue(keyFromXml, "Key"), out keyNumber);
             for (int position = 0; position < dssKeys.Count; position++)
             {
                 if (keyNumber == (dssKeys[position] as ManagedDSSKey).KeyNumber)
@@ -392,7 +395,8 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
         /// </summary>
         private void AddDSSKey(ArrayList dssKeys, XmlNode keyFromXml, ManagedCfgUser user, ValidationAuditCollection validationLog)
         {
-            int keyNumber = Convert.ToInt32(XmlHelper.GetXmlAttributeValue(keyFromXml, "Key"));
+            int keyNumber;
+            int.TryParse(XmlHelper.GetXmlAttributeValue(keyFromXml, "Key"), out keyNumber);
 
             if (keyNumber > 0 && keyNumber < ManagedDSSKey.MaximumKeys())
             {
@@ -428,7 +432,8 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
         /// </summary>
         private void UpdateDSSKey(ManagedCfgUser user, ArrayList dssKeys, XmlNode key, ValidationAuditCollection validationLog)
         {
-            int keyNumber = Convert.ToInt32(XmlHelper.GetXmlAttributeValue(key, "Key"));
+            int keyNumber;
+            int.TryParse(XmlHelper.GetXmlAttributeValue(key, "Key"), out keyNumber);
             if (keyNumber > 0 && keyNumber < ManagedDSSKey.MaximumKeys())
             {
                 string actionObject = "";
@@ -570,7 +575,8 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
             {
                 if (keyNum > 0)
                 {
-                    ManagedDSSKey prevKey = keyList[(keyNum) - 1] as ManagedDSSKey;
+                    // A button beyond the listed keys has no call appearance before it.
+                    ManagedDSSKey prevKey = keyNum - 1 < keyList.Count ? keyList[(keyNum) - 1] as ManagedDSSKey : null;
                     if ((prevKey == null) || (prevKey != null && !prevKey.IsCallAppearance))
                     {
                         validationLog.AddEntry(user.ManagedGUID, ValidationAuditCollection.AuditTypeEnum.Error, "DSSKey", "ValidateKeyChange - Call Appearance keys must be contiguous");
@@ -704,8 +710,9 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                     }
                     else
                     {
+                        // Data without a button number names the user's first call appearance.
                         userName = key.Data;
-                        buttonNumber = key.Data;
+                        buttonNumber = "1";
                     }
 
                     if (userName == "" || buttonNumber == "")
@@ -1279,7 +1286,8 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
 
                         if (targetUser != null)
                         {
-                            if (groupRec.IsMember(targetUser) == false)
+                            // Checked against the edited list, so earlier changes of this set count.
+                            if (!members.Cast<ManagedGroupMember>().Any(m => m.Extn == extn))
                             {
                                 members.Add(new ManagedGroupMember(targetUser, isEnabled, false, targetUser.Extn, false));
                             }
