@@ -70,6 +70,7 @@ namespace IPOConfigService.Utilities
             // Ping blocks with its default timeout; a unit that blocks ICMP is reported
             // unreachable even if the TCP port would answer.
             System.Net.NetworkInformation.PingReply ipPingResponse = ipPing.Send(connectionEndPoint.Address);
+            ipPing.Dispose();
             if (ipPingResponse.Status != System.Net.NetworkInformation.IPStatus.Success)
                 return false;
 
