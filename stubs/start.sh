@@ -1,19 +1,19 @@
 #!/usr/bin/env bash
 # Sets up and starts the stand-ins in stubs/ in the background (see README); stubs/stop.sh stops them.
-# - a localhost certificate, made here once and trusted by this machine (Mono's store included),
-#   so that the programs' strict certificate checks pass;
+# - a localhost certificate (also for the units' addresses 127.0.0.1-3), made here once and trusted by
+#   this machine (Mono's store included), so that the programs' strict certificate checks pass;
 # - LocalMachine\Software in Mono's registry (Windows always has it; WhoIs2Crtl writes below it);
 # - the telephony stand-in on https://localhost:8081 (telephony_server.py);
-# - the unit stand-in on 127.0.0.1-3, TCP 50802 and HTTPS 7070 (unit_server.py).
+# - the unit stand-in on 127.0.0.1-3 and 127.0.4.250, TCP 50802 and HTTPS 7070 (unit_server.py).
 set -u
 cd "$(dirname "$0")"
 mkdir -p run
 bash stop.sh
 trusted=/usr/local/share/ca-certificates/stubs-localhost.crt
-if [ ! -s run/server.crt ] || ! cmp -s run/server.crt "$trusted"; then
+if [ ! -s run/server.crt ] || ! cmp -s run/server.crt "$trusted" || ! openssl x509 -in run/server.crt -noout -text | grep -q 127.0.0.3; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -keyout run/server.key -out run/server.crt \
     -subj "/CN=localhost/O=project stand-in $(date +%s%N)" \
-    -addext "subjectAltName=DNS:localhost,DNS:127.0.0.1,IP:127.0.0.1" 2>/dev/null || exit 1
+    -addext "subjectAltName=DNS:localhost,DNS:127.0.0.1,IP:127.0.0.1,DNS:127.0.0.2,IP:127.0.0.2,DNS:127.0.0.3,IP:127.0.0.3" 2>/dev/null || exit 1
   cp run/server.crt "$trusted" && update-ca-certificates >/dev/null 2>&1 || { echo "cannot trust the certificate (run as root)"; exit 1; }
 fi
 mkdir -p /etc/mono/registry/LocalMachine/software 2>/dev/null || mkdir -p "$HOME/.mono/registry/LocalMachine/software"

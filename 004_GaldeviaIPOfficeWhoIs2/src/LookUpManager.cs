@@ -87,7 +87,7 @@ namespace Galdevia.IPOffice.WhoIs2
         public void StopScan()
         {
             bTerminate = true; 
-            this.ipAddresses.Clear();
+            lock (m_addresses) this.ipAddresses.Clear();
         }
 
         private List<RequestState> m_ipSMAWhoIsReqList = new List<RequestState>();
@@ -192,6 +192,7 @@ namespace Galdevia.IPOffice.WhoIs2
         public static LocatedIPOffice GetIPOHostDetails(IPAddress address,IPAddress primaryAddress)
         {
             LocatedIPOffice lipo = null;
+            HttpWebResponse result = null;
             try
             { 
                 System.Net.ServicePointManager.ServerCertificateValidationCallback += new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
@@ -206,7 +207,7 @@ namespace Galdevia.IPOffice.WhoIs2
                 myHttpWebRequest.Timeout = 15000;
                 myHttpWebRequest.UserAgent = "IPOMMManager/";
 
-                HttpWebResponse result = (HttpWebResponse)myHttpWebRequest.GetResponse();
+                result = (HttpWebResponse)myHttpWebRequest.GetResponse();
                 Stream responseStream = result.GetResponseStream();
                 StreamReader strmReader = new StreamReader(responseStream);
                 string strResult = strmReader.ReadToEnd();
@@ -242,7 +243,8 @@ namespace Galdevia.IPOffice.WhoIs2
             finally
             {
                 System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
-
+                // Closing the response also closes its stream, when reading or parsing failed.
+                if (result != null) result.Close();
             }
             
             return lipo;
@@ -315,7 +317,7 @@ namespace Galdevia.IPOffice.WhoIs2
                                 iRec += hostSocket.EndReceive(connresult);
                             }
 
-                           string strResult =  Encoding.BigEndianUnicode.GetString(bytes);
+                           string strResult =  Encoding.BigEndianUnicode.GetString(bytes, 0, iRec);
                             MatchCollection matches = ObtainPBXInformation(strResult);
                             if (matches != null && matches.Count > 0)
                             {
@@ -393,8 +395,14 @@ namespace Galdevia.IPOffice.WhoIs2
                 sendHTTPWhoIsRequest(m_addresses);
                 while (!bTerminate && m_addresses.Count != 0)
                 {
-                    IPAddress addr = m_addresses[0];
-                    m_addresses.RemoveAt(0);
+                    IPAddress addr;
+                    lock (m_addresses)
+                    {
+                        // StopScan may have emptied the list since the check above.
+                        if (m_addresses.Count == 0) break;
+                        addr = m_addresses[0];
+                        m_addresses.RemoveAt(0);
+                    }
 
                     string strThreadInfo = "Thread " + th.ManagedThreadId.ToString() + " IPO's " + m_addresses.Count.ToString();
 
@@ -453,10 +461,10 @@ namespace Galdevia.IPOffice.WhoIs2
                                     if (iRec == 17520)
                                     {
                                         Thread.Sleep(10);
-                                        iRec = hostSocket.Receive(bytes, iRec, 32000 - iRec, SocketFlags.None);
+                                        iRec += hostSocket.Receive(bytes, iRec, 32000 - iRec, SocketFlags.None);
                                     }
 
-                                    string strResult = Encoding.BigEndianUnicode.GetString(bytes);
+                                    string strResult = Encoding.BigEndianUnicode.GetString(bytes, 0, iRec);
                                     sendIPOFound(addr.ToString(), strResult);
                                 }
                             }
@@ -482,11 +490,15 @@ namespace Galdevia.IPOffice.WhoIs2
                         bDone = true;
                 }
                            
-                    foreach (RequestState re in m_ipSMAWhoIsReqList)
+                lock (m_ipSMAWhoIsReqList)
+                {
+                    // A copy, as an aborted request's callback removes it from the list.
+                    foreach (RequestState re in m_ipSMAWhoIsReqList.ToArray())
                     {
                        re.request.Abort();
                     }
                     m_ipSMAWhoIsReqList.Clear();
+                }
 
                     System.Net.ServicePointManager.ServerCertificateValidationCallback -= new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate);
             }
@@ -498,34 +510,41 @@ namespace Galdevia.IPOffice.WhoIs2
 
         private void sendHTTPWhoIsRequest(List<IPAddress> m_addresses)
         {
-            foreach (RequestState re in m_ipSMAWhoIsReqList)
+            // The callbacks wait for this lock, so none of them sees the list before every
+            // request of this search is in it.
+            lock (m_ipSMAWhoIsReqList)
             {
-                re.request.Abort();
-            }
-            m_ipSMAWhoIsReqList.Clear();
-
-            if (SECentralAccessEnabled)
-            {
-                foreach (IPAddress ipAddress in m_addresses)
+                foreach (RequestState re in m_ipSMAWhoIsReqList.ToArray())
                 {
-                    var endPoint = new IPEndPoint(ipAddress, SECENTRALACCESSPORT);
-                    String strURL = "https://" + endPoint.ToString() + "/WebManagement/nasystem/who_is3";
-
-                    HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(strURL);
-                    myHttpWebRequest.Credentials = CredentialCache.DefaultCredentials;
-                    myHttpWebRequest.Proxy = WebRequest.DefaultWebProxy;
-                    myHttpWebRequest.Method = "GET";
-                    myHttpWebRequest.Timeout = 15000;
-                    myHttpWebRequest.UserAgent = "IPOMMManager/";
-
-                  RequestState requestState = new RequestState();
-                    requestState.request = myHttpWebRequest;
-                    requestState.address = ipAddress;
-
-                    myHttpWebRequest.BeginGetResponse(new AsyncCallback(GetResponseCallback), requestState);
-                    m_ipSMAWhoIsReqList.Add(requestState);
+                    re.request.Abort();
                 }
+                m_ipSMAWhoIsReqList.Clear();
+                // Set by an earlier search; this one is done when its own requests are.
+                allDone.Reset();
 
+                if (SECentralAccessEnabled)
+                {
+                    foreach (IPAddress ipAddress in m_addresses)
+                    {
+                        var endPoint = new IPEndPoint(ipAddress, SECENTRALACCESSPORT);
+                        String strURL = "https://" + endPoint.ToString() + "/WebManagement/nasystem/who_is3";
+
+                        HttpWebRequest myHttpWebRequest = (HttpWebRequest)WebRequest.Create(strURL);
+                        myHttpWebRequest.Credentials = CredentialCache.DefaultCredentials;
+                        myHttpWebRequest.Proxy = WebRequest.DefaultWebProxy;
+                        myHttpWebRequest.Method = "GET";
+                        myHttpWebRequest.Timeout = 15000;
+                        myHttpWebRequest.UserAgent = "IPOMMManager/";
+
+                      RequestState requestState = new RequestState();
+                        requestState.request = myHttpWebRequest;
+                        requestState.address = ipAddress;
+
+                        m_ipSMAWhoIsReqList.Add(requestState);
+                        myHttpWebRequest.BeginGetResponse(new AsyncCallback(GetResponseCallback), requestState);
+                    }
+
+                }
             }
         }
         private void GetResponseCallback(IAsyncResult asynchronousResult)
@@ -555,14 +574,28 @@ namespace Galdevia.IPOffice.WhoIs2
             catch (WebException e1)
             {
                 Trace.WriteLine("\nRespCallback Exception raised!");
-                Trace.WriteLine("\nMessage:{0}", e1.Message);
-                Trace.WriteLine("\nStatus:{0}", e1.Status.ToString());
+                Trace.WriteLine("\nMessage:" + e1.Message);
+                Trace.WriteLine("\nStatus:" + e1.Status.ToString());
             }
-            m_ipSMAWhoIsReqList.Remove(requestState);
-
-            if (m_ipSMAWhoIsReqList.Count == 0)
+            catch (Exception e1)
             {
-                allDone.Set();
+                // This runs on a pool thread, where an exception would end the process.
+                Trace.WriteLine("\nRespCallback Exception raised!");
+                Trace.WriteLine("\nMessage:" + e1.Message);
+            }
+            finally
+            {
+                if (requestState != null && requestState.response != null)
+                    requestState.response.Close();
+            }
+            lock (m_ipSMAWhoIsReqList)
+            {
+                m_ipSMAWhoIsReqList.Remove(requestState);
+
+                if (m_ipSMAWhoIsReqList.Count == 0)
+                {
+                    allDone.Set();
+                }
             }
         }
 
@@ -591,7 +624,9 @@ namespace Galdevia.IPOffice.WhoIs2
 
         public static bool ValidateServerCertificate(Object sender, X509Certificate certificate, X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            // The callback is registered for the whole process, so it accepts only what the
+            // default check accepts.
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
     }
 }

@@ -54,9 +54,10 @@ namespace Galdevia.IPOffice.WhoIs2
 			try
 			{
 				// Obtain a reference from the last saved setting.
-				RegistryKey subkeyGaldevia = Registry.LocalMachine.OpenSubKey("Software", true).CreateSubKey("Galdevia");
-				RegistryKey subkeyManager = subkeyGaldevia.CreateSubKey("WhoIs2");
-				edtSearchCriteria.Text = (String)subkeyManager.GetValue("ipSearchCriteria", "");
+				using (RegistryKey subkeySoftware = Registry.LocalMachine.OpenSubKey("Software", true))
+				using (RegistryKey subkeyGaldevia = subkeySoftware.CreateSubKey("Galdevia"))
+				using (RegistryKey subkeyManager = subkeyGaldevia.CreateSubKey("WhoIs2"))
+					edtSearchCriteria.Text = (String)subkeyManager.GetValue("ipSearchCriteria", "");
 			}
 			catch
 			{ }	// User may not have permission to open the key.
@@ -132,9 +133,15 @@ namespace Galdevia.IPOffice.WhoIs2
 			// on both links.
 			m_ScanText = btnScan.Text;
 
-			RegistryKey subkeyGaldevia = Registry.LocalMachine.OpenSubKey("Software", true).CreateSubKey("Galdevia");
-			RegistryKey subkeyManager = subkeyGaldevia.CreateSubKey("WhoIs2");
-			subkeyManager.SetValue("ipSearchCriteria", edtSearchCriteria.Text);
+			try
+			{
+				using (RegistryKey subkeySoftware = Registry.LocalMachine.OpenSubKey("Software", true))
+				using (RegistryKey subkeyGaldevia = subkeySoftware.CreateSubKey("Galdevia"))
+				using (RegistryKey subkeyManager = subkeyGaldevia.CreateSubKey("WhoIs2"))
+					subkeyManager.SetValue("ipSearchCriteria", edtSearchCriteria.Text);
+			}
+			catch
+			{ }	// User may not have permission to save the key; the scan goes on.
 
 			if (Scan())
 			{
@@ -197,7 +204,7 @@ namespace Galdevia.IPOffice.WhoIs2
 
 			if (! WhoIs2.ValidateSearchCriteria(searchCriteria))
 			{
-				tabScanOptions.TabPages[1].Select();
+				tabScanOptions.SelectedIndex = 1;
 				MessageBox.Show(this, "Search criteria invalid", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}

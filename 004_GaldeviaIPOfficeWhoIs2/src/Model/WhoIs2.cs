@@ -86,6 +86,12 @@ namespace Galdevia.IPOffice.WhoIs2.Model
 
         private void RemoveAllWhoIs()
         {
+            // A scan still running is stopped, and what it still finds is not forwarded.
+            foreach (WhoIs2 whoIS in this.m_lstWhoIs)
+            {
+                whoIS.StopScan();
+                whoIS.eFoundIPO -= new WhoIs2.FoundIPO(FoundIPO);
+            }
             this.m_lstWhoIs.Clear();
         }
 
@@ -97,8 +103,7 @@ namespace Galdevia.IPOffice.WhoIs2.Model
             if (WhoIs2.ValidateSearchCriteria(this.m_strSearchCriteria) == false) return false;
             try
             {                                        
-                // This only drops the references to the previous workers; it does not call
-                // StopScan on them.
+                // The previous workers are stopped before they are dropped.
                 RemoveAllWhoIs();
 
                 // An empty segment such as a trailing ';' fails TryParse below and is skipped.
