@@ -52,7 +52,7 @@ namespace Galdevia.IPOffice.WhoIs2
         }
 
         /// <summary>
-        /// Returns the thread of the current running threat if there is one
+        /// Returns the thread of the current running thread if there is one
         /// Otherwise returns null
         /// </summary>
         public System.Threading.Thread LookupThread
@@ -204,7 +204,7 @@ namespace Galdevia.IPOffice.WhoIs2
                 myHttpWebRequest.Credentials = CredentialCache.DefaultCredentials;
                 myHttpWebRequest.Proxy = WebRequest.DefaultWebProxy;
                 myHttpWebRequest.Method = "GET";
-                myHttpWebRequest.Timeout = 15000;
+                myHttpWebRequest.Timeout = MAX_WAIT;
                 myHttpWebRequest.UserAgent = "IPOMMManager/";
 
                 result = (HttpWebResponse)myHttpWebRequest.GetResponse();
@@ -265,8 +265,7 @@ namespace Galdevia.IPOffice.WhoIs2
             {
                 if (!SECentralAccessEnabled)
                 {
-                    Ping pingSender = new Ping();
-                    using (Ping ping = pingSender)
+                    using (Ping pingSender = new Ping())
                     {
                         PingReply reply = pingSender.Send(endPoint.Address);
                         if (reply.Status !=  IPStatus.Success)
@@ -276,8 +275,7 @@ namespace Galdevia.IPOffice.WhoIs2
                     }
                 }
 
-                Socket hostSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                using (Socket socket = hostSocket)
+                using (Socket hostSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
                 {
                     IAsyncResult connresult = hostSocket.BeginConnect(endPoint, null, null);
                     connresult.AsyncWaitHandle.WaitOne(MAX_WAIT, false);
@@ -373,7 +371,7 @@ namespace Galdevia.IPOffice.WhoIs2
                         string strMode = m.Groups["mode"].Value;
                         string strBranchVer = m.Groups["branchver"].Value;
 
-                        LocatedIPOffice lipo = new LocatedIPOffice(strName, ipaddress.ToString(), strBase, strType, strVersion, whoIsResponse, strMode, strBranchVer);
+                        LocatedIPOffice lipo = new LocatedIPOffice(strName, ipaddress, strBase, strType, strVersion, whoIsResponse, strMode, strBranchVer);
 
                         if (m_ipoFound != null)
                         {
@@ -404,8 +402,6 @@ namespace Galdevia.IPOffice.WhoIs2
                         m_addresses.RemoveAt(0);
                     }
 
-                    string strThreadInfo = "Thread " + th.ManagedThreadId.ToString() + " IPO's " + m_addresses.Count.ToString();
-
                     if (NoIPO != null)
                         NoIPO(this, addr.ToString());
 
@@ -414,8 +410,7 @@ namespace Galdevia.IPOffice.WhoIs2
                     {
                         if (m_addresses.Count != 0)
                         {
-                            Ping pingSender = new Ping();
-                            using (Ping ping = pingSender)
+                            using (Ping pingSender = new Ping())
                             {
                                 PingReply reply = pingSender.Send(endPoint.Address);
                                 if (reply.Status !=  IPStatus.Success)
@@ -426,10 +421,9 @@ namespace Galdevia.IPOffice.WhoIs2
                         }
                     }
 
-                    var hostSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                    hostSocket.ReceiveTimeout = MAX_WAIT;
-                    using (Socket socket = hostSocket)
+                    using (Socket hostSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp))
                     {
+                        hostSocket.ReceiveTimeout = MAX_WAIT;
 
                         try
                         {
@@ -508,7 +502,7 @@ namespace Galdevia.IPOffice.WhoIs2
             }
         }
 
-        private void sendHTTPWhoIsRequest(List<IPAddress> m_addresses)
+        private void sendHTTPWhoIsRequest(List<IPAddress> addresses)
         {
             // The callbacks wait for this lock, so none of them sees the list before every
             // request of this search is in it.
@@ -524,7 +518,7 @@ namespace Galdevia.IPOffice.WhoIs2
 
                 if (SECentralAccessEnabled)
                 {
-                    foreach (IPAddress ipAddress in m_addresses)
+                    foreach (IPAddress ipAddress in addresses)
                     {
                         var endPoint = new IPEndPoint(ipAddress, SECENTRALACCESSPORT);
                         String strURL = "https://" + endPoint.ToString() + "/WebManagement/nasystem/who_is3";
@@ -533,7 +527,7 @@ namespace Galdevia.IPOffice.WhoIs2
                         myHttpWebRequest.Credentials = CredentialCache.DefaultCredentials;
                         myHttpWebRequest.Proxy = WebRequest.DefaultWebProxy;
                         myHttpWebRequest.Method = "GET";
-                        myHttpWebRequest.Timeout = 15000;
+                        myHttpWebRequest.Timeout = MAX_WAIT;
                         myHttpWebRequest.UserAgent = "IPOMMManager/";
 
                       RequestState requestState = new RequestState();

@@ -376,12 +376,12 @@ namespace Galdevia.IPOffice.WhoIs2
         {
             get
             {
-                int iTotalFound = 0;
+                int iPeak = 0;
                 for (int i = 0; i < m_LookUpManagerArr.Length; ++i)
                 {
-                    iTotalFound = Math.Max(m_LookUpManagerArr[i].Oustanding, iTotalFound);
+                    iPeak = Math.Max(m_LookUpManagerArr[i].Oustanding, iPeak);
                 }
-                return iTotalFound;
+                return iPeak;
             }
         }
 
@@ -390,12 +390,12 @@ namespace Galdevia.IPOffice.WhoIs2
         {
             get
             {
-                int iTotalFound = 0;
+                int iTotalOutstanding = 0;
                 for (int i = 0; i < m_LookUpManagerArr.Length; ++i)
                 {
-                    iTotalFound += m_LookUpManagerArr[i].Oustanding;
+                    iTotalOutstanding += m_LookUpManagerArr[i].Oustanding;
                 }
-                return iTotalFound;
+                return iTotalOutstanding;
             }
         }
 
@@ -410,9 +410,9 @@ namespace Galdevia.IPOffice.WhoIs2
             for (byte byteIndex = 0; byteIndex < 4; byteIndex++)
             {
                 byte bInfo = bIPAddress[byteIndex];
-                byte bSunetInfo = bSubnet[byteIndex];
+                byte bSubnetInfo = bSubnet[byteIndex];
                 // AND with the mask keeps the network part and clears the host part.
-                long ltemp = bInfo & bSunetInfo;
+                long ltemp = bInfo & bSubnetInfo;
                 bIPLower[byteIndex] = (byte)ltemp;
             }
             //To avoid sending to ip's ending in 0 increase the last byte by 1
@@ -453,14 +453,6 @@ namespace Galdevia.IPOffice.WhoIs2
                 m_LookUpManagerArr[i].StopScan();               
             }
 
-            do
-            {
-                for (int i = 0; i < m_LookUpManagerArr.Length; ++i)
-                {
-                    bool bRunning = m_LookUpManagerArr[i].bRunning;
-                }
-            } while (false);
-
             return true;
         }
 
@@ -468,13 +460,13 @@ namespace Galdevia.IPOffice.WhoIs2
         {
             bool bStillScanning = false;
 
-            foreach (LookUpManager lookUPManager in m_LookUpManagerArr)
+            foreach (LookUpManager lookUpManager in m_LookUpManagerArr)
             {
                 // A worker given no addresses is never started by Start. It counts as idle while
                 // its thread is null or no longer alive.
-                if (lookUPManager.LookupThread != null)
+                if (lookUpManager.LookupThread != null)
                 {
-                    if (lookUPManager.LookupThread.IsAlive == true)
+                    if (lookUpManager.LookupThread.IsAlive == true)
                     {
                         bStillScanning = true;
                     }
@@ -486,12 +478,12 @@ namespace Galdevia.IPOffice.WhoIs2
 
         public void Start()
         {
-            foreach (LookUpManager lookUpManage in m_LookUpManagerArr)
+            foreach (LookUpManager lookUpManager in m_LookUpManagerArr)
             {
                 // Skips workers with an empty queue, so small ranges do not create idle threads.
-                if (lookUpManage.Oustanding != 0)
+                if (lookUpManager.Oustanding != 0)
                 {
-                    lookUpManage.SearchIPOHosts();
+                    lookUpManager.SearchIPOHosts();
                 }
             }
         }
@@ -507,7 +499,7 @@ namespace Galdevia.IPOffice.WhoIs2
             // worker.
             LookUpManager.PortNo = uiPort;
 
-            UInt32 uiLower = (UInt32)0;
+            UInt32 uiLower = 0;
             byte[] bLower = ipLower.GetAddressBytes();
 
             for (int i = 3; i >= 0; --i)
@@ -515,7 +507,7 @@ namespace Galdevia.IPOffice.WhoIs2
                 uiLower += ((UInt32)bLower[3 - i]) << (8 * i);
             }
 
-            UInt32 uiUpper = (UInt32)0;
+            UInt32 uiUpper = 0;
             byte[] bUpper = ipUpper.GetAddressBytes();
             for (int i = 3; i >= 0; --i)
             {
@@ -649,7 +641,6 @@ namespace Galdevia.IPOffice.WhoIs2
             return LookUpManager.ObtainPBXInformation(strRaw);
         }
 
-        // Added convenience method
         public static LocatedIPOffice GetIPOHostDetails(IPAddress address)
         {
             return LookUpManager.GetIPOHostDetails(address);
