@@ -89,9 +89,8 @@ namespace Galdevia.IPO.ConfigBaseServices
             StreamReader sr = new StreamReader(ms);
             System.Xml.XmlWriter xmlWriter;
             XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
-            UTF8Encoding uTF8Encoding = new UTF8Encoding();
             //set the encoding
-            xmlWriterSettings.Encoding = uTF8Encoding;
+            xmlWriterSettings.Encoding = new UTF8Encoding();
             xmlWriter = System.Xml.XmlWriter.Create(ms,xmlWriterSettings);
 
             //Make all the chages
@@ -124,11 +123,11 @@ namespace Galdevia.IPO.ConfigBaseServices
 
             // The stream is rewound so the reader returns the whole report rather than nothing.
             ms.Position = 0;
-            String abc = sr.ReadToEnd();
+            String resultsXml = sr.ReadToEnd();
 
             resultsRecord.Clear();
             ms.Close();
-            return abc;
+            return resultsXml;
         }
 
         /// <summary>
@@ -275,7 +274,7 @@ namespace Galdevia.IPO.ConfigBaseServices
             }
             else if (service == null && hostConfigServiceAccess != null && hostConfigServiceAccess.iRet == -1 && hostConfigServiceAccess.CertificateError != null)
             {
-              throw new Exception(@hostConfigServiceAccess.CertificateError);
+              throw new Exception(hostConfigServiceAccess.CertificateError);
             }
             return ret;
         }

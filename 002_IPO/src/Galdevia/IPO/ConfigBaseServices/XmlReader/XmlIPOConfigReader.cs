@@ -30,7 +30,6 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
        
         public XmlIPOConfigReader()
         {
-            TraceSource ts = XmlProcessingTrace;
             try
             {
                 XmlProcessingTrace.TraceData(TraceEventType.Verbose, 1001, "Loading document");
@@ -41,7 +40,7 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
             }
             finally
             {
-                ts.Flush();
+                XmlProcessingTrace.Flush();
             }
         }
         
@@ -754,9 +753,9 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                             if (userInfo.NumberOfCallAppearances() > 0)
                             {
                                 key.BridgeAppUser = userInfo;
-                                int apppearanceButtonNumber = System.Convert.ToInt32(buttonNumber, SupportDefs.BASE_TEN);
+                                int appearanceButtonNumber = System.Convert.ToInt32(buttonNumber, SupportDefs.BASE_TEN);
 
-                                if (apppearanceButtonNumber <= userInfo.NumberOfCallAppearances())
+                                if (appearanceButtonNumber <= userInfo.NumberOfCallAppearances())
                                 {
                                     key.BridgeAppButton = System.Convert.ToInt32(buttonNumber, SupportDefs.BASE_TEN);
                                 }

@@ -48,9 +48,8 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlWriter
       XmlWriterSettings xmlWriterSettings = new XmlWriterSettings();
       // A UTF8Encoding created with the default constructor emits no byte order mark, so the
       // returned string does not start with one.
-      UTF8Encoding uTF8Encoding = new UTF8Encoding();
       //set the encoding
-      xmlWriterSettings.Encoding = uTF8Encoding;
+      xmlWriterSettings.Encoding = new UTF8Encoding();
       _memStream = new MemoryStream();
       // All output goes to the memory stream, which GetXmlUtf8FromBuffer later rewinds and reads.
       _xmlWriter = System.Xml.XmlWriter.Create(_memStream, xmlWriterSettings);
