@@ -16,16 +16,14 @@ namespace SYTENOR
         /// </summary>
         static void Main(string[] args)
         {
-            string m_Username = "bradetec";
-            string m_Password = "<password>";
-            string m_Server = "localhost:8081";
+            string username = "bradetec";
+            string password = "<password>";
+            string server = "localhost:8081";
             string strExtension = "";
             string strFName = "";
             string strLName = "";
             string strNewProfile = "";
             int dnd = -1;
-
-            char[] keys = {  '\x22' };
 
             // Parse command line 
             for (int i = 0; i < args.Length; i++)
@@ -34,14 +32,14 @@ namespace SYTENOR
                 {
                     if (((i + 1) < args.Length))
                     {
-                        m_Username = args[++i];
+                        username = args[++i];
                     }
                 }
                 if (args[i].Equals("-p"))
                 {
                     if (((i + 1) < args.Length))
                     {
-                        m_Password = args[++i];
+                        password = args[++i];
                     }
                 }
 
@@ -49,7 +47,7 @@ namespace SYTENOR
                 {
                     if (((i + 1) < args.Length))
                     {
-                        m_Server = args[++i];
+                        server = args[++i];
                     }
                 }
 
@@ -100,28 +98,26 @@ namespace SYTENOR
 
             // Install cert callback
             System.Net.ServicePointManager.ServerCertificateValidationCallback = CertValidationCallback;
-            // Create administraion webservice object
-            AdministrationService.Administration m_Admin = new AdministrationService.Administration();
+            // Create administration webservice object
+            AdministrationService.Administration admin = new AdministrationService.Administration();
 
             // Set SOAP credentials
-            m_Admin.Credentials = new System.Net.NetworkCredential(m_Username, m_Password);
+            admin.Credentials = new System.Net.NetworkCredential(username, password);
 
             // Enable basic auth
-            m_Admin.PreAuthenticate = true;
+            admin.PreAuthenticate = true;
 
             // Update the URL
-            String server_string = m_Server;
             // When -s is given an empty value, the proxy keeps the default Url it was generated
             // with, not a https URL built from the server.
-            if ((null != server_string && ("" != server_string)))
+            if ((null != server && ("" != server)))
             {
-                System.String url = ("https://" + server_string + "/AdministrationService");
-                m_Admin.Url = url;
+                admin.Url = "https://" + server + "/AdministrationService";
             }
 
             // The profile and name change runs first, even when only -dnd was asked for. With no
             // -np, -f or -l it still looks up the station and prints what is missing.
-            ChangeStationProfile(m_Admin, strExtension, strFName, strLName, strNewProfile, dnd);
+            ChangeStationProfile(admin, strExtension, strFName, strLName, strNewProfile, dnd);
 
             // -1 is the "not given" value. Any value other than 1 turns DND off, so "-dnd 0" and
             // "-dnd 5" do the same thing.
@@ -130,7 +126,7 @@ namespace SYTENOR
                 // SetDND reads the station again. It does not reuse the copy from the profile
                 // change, so it sends the profile that step stored. The username, password and
                 // server are passed in but not used there.
-                SetDND(m_Admin, m_Username, m_Password, m_Server, strExtension, dnd);
+                SetDND(admin, username, password, server, strExtension, dnd);
             }
         }
 
@@ -138,7 +134,7 @@ namespace SYTENOR
         /// Always returns 0. Errors are only printed, so a caller cannot tell success from failure
         /// by the return value.
         /// </summary>
-        public static int SetDND(AdministrationService.Administration m_Admin, string Username, string Password, string Server, string Extension, int DND)
+        public static int SetDND(AdministrationService.Administration admin, string Username, string Password, string Server, string Extension, int DND)
         {
             try
             {
@@ -149,7 +145,7 @@ namespace SYTENOR
                 // Stations are found by address id. That id is the extension with an "ext_"
                 // prefix, so extension 200 is searched as "ext_200".
                 searchStationRequest.addressId = "ext_"+Extension;
-                AdministrationService.searchStationsResponse searchStationResponse = m_Admin.searchStations(searchStationRequest);
+                AdministrationService.searchStationsResponse searchStationResponse = admin.searchStations(searchStationRequest);
 
                 if ((searchStationResponse.stations.GetLength(0) > 0))
                 {
@@ -173,7 +169,7 @@ namespace SYTENOR
                     AdministrationService.modifyConfigRequest modifyConfigRequest = new AdministrationService.modifyConfigRequest();
                     modifyConfigRequest.configObject = configItem;
                     // change the station via modifyConfig
-                    m_Admin.modifyConfig(modifyConfigRequest);
+                    admin.modifyConfig(modifyConfigRequest);
                     Console.WriteLine("DND changed.");
                 }
             }
@@ -197,9 +193,9 @@ namespace SYTENOR
         /// Returns 0 on success. It returns 1 when the station or profile is missing. An exception
         /// is printed and leaves the result as it was.
         /// </summary>
-        private static int ChangeStationProfile(AdministrationService.Administration m_Admin, String extension, String NewFName, String NewLName, string NewProfileName, int DND)
+        private static int ChangeStationProfile(AdministrationService.Administration admin, String extension, String NewFName, String NewLName, string NewProfileName, int DND)
         {
-            int testresult = 0;
+            int result = 0;
             Console.WriteLine("Change request for: " + extension + " " + NewFName + " " + NewLName + " " + NewProfileName);
             try 
             { 
@@ -208,7 +204,7 @@ namespace SYTENOR
 
             AdministrationService.searchStationsRequest searchStationRequest = new AdministrationService.searchStationsRequest();
             searchStationRequest.addressId = "ext_"+extension;
-            AdministrationService.searchStationsResponse searchStationResponse = m_Admin.searchStations(searchStationRequest);
+            AdministrationService.searchStationsResponse searchStationResponse = admin.searchStations(searchStationRequest);
 
             if ((searchStationResponse.stations.GetLength(0) > 0))
             {
@@ -225,7 +221,7 @@ namespace SYTENOR
                     // The profile is checked with getConfig before it is assigned, so a misspelled
                     // name never reaches the station. The name change below still runs when this
                     // check fails.
-                    if (m_Admin.getConfig(getRequest).result == AdministrationService.ConfigResult.Success)
+                    if (admin.getConfig(getRequest).result == AdministrationService.ConfigResult.Success)
                     {
                         station.profile = NewProfileName;
                         AdministrationService.ConfigObject configItem = new AdministrationService.ConfigObject();
@@ -233,14 +229,14 @@ namespace SYTENOR
                         AdministrationService.modifyConfigRequest modifyConfigRequest = new AdministrationService.modifyConfigRequest();
                         modifyConfigRequest.configObject = configItem;
                         // change the station via modifyConfig
-                        m_Admin.modifyConfig(modifyConfigRequest);
+                        admin.modifyConfig(modifyConfigRequest);
 
                         Console.WriteLine("Changing station profile to: " + NewProfileName);
                     }
                     else
                     {
                         Console.WriteLine("Can't find class service profile.");
-                        testresult = 1;
+                        result = 1;
                     }
                 }
                 else
@@ -255,7 +251,7 @@ namespace SYTENOR
                         // Addresses are searched by the bare extension value, not by the "ext_" id
                         // used for stations.
                         searchAddressRequest.addressValue = extension;
-                        AdministrationService.searchAddressesResponse addressResponse = m_Admin.searchAddresses(searchAddressRequest);
+                        AdministrationService.searchAddressesResponse addressResponse = admin.searchAddresses(searchAddressRequest);
 
                         if ((addressResponse.addresses.GetLength(0) > 0))
                         {
@@ -272,7 +268,7 @@ namespace SYTENOR
                             AdministrationService.modifyConfigRequest modifyConfigRequest = new AdministrationService.modifyConfigRequest();
                             modifyConfigRequest.configObject = configItem;
                             // change the address via modifyConfig
-                            m_Admin.modifyConfig(modifyConfigRequest);
+                            admin.modifyConfig(modifyConfigRequest);
                         }
                         else
                         {
@@ -286,7 +282,7 @@ namespace SYTENOR
                         // Every user on the system is listed and scanned. The cost grows with the
                         // number of users, not with the one extension.
                         listConfigRequest.configObjectType = AdministrationService.ConfigObjectType.User;
-                        AdministrationService.listConfigResponse listResponse = m_Admin.listConfig(listConfigRequest);
+                        AdministrationService.listConfigResponse listResponse = admin.listConfig(listConfigRequest);
 
                         if (listResponse.result == AdministrationService.ConfigResult.Success)
                         {
@@ -321,10 +317,10 @@ namespace SYTENOR
                                             AdministrationService.modifyConfigRequest modifyConfigRequest = new AdministrationService.modifyConfigRequest();
                                             modifyConfigRequest.configObject = configItem;
                                             // change the user via modifyConfig
-                                            m_Admin.modifyConfig(modifyConfigRequest);
+                                            admin.modifyConfig(modifyConfigRequest);
 
                                             // Exit method
-                                            return testresult;
+                                            return result;
 
                                         }
                                     }
@@ -342,7 +338,7 @@ namespace SYTENOR
                 else
                 {
                     Console.WriteLine("Can't find the station bound to extension");
-                    testresult = 1;
+                    result = 1;
                 }
             }
                 catch (Exception e)
@@ -352,7 +348,7 @@ namespace SYTENOR
             }
 
 
-            return testresult;
+            return result;
         }
     }
 }

@@ -111,7 +111,7 @@ namespace SYTENOR.BradetecService {
 			{
 				try
 				{
-					startMonitoringRequest request = new startMonitoringRequest();;
+					startMonitoringRequest request = new startMonitoringRequest();
 					{
 						request.session = m_Session;
 						request.terminals = terminals;
