@@ -563,7 +563,7 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                 }
                 else
                 {
-                    if (keyNum == 0 || keyList.Count == 0 || (ManagedDSSKey)keyList[0] == null || !(keyList[0] as ManagedDSSKey).IsCallAppearance)
+                    if (keyNum == 0 || keyList.Count == 0 || keyList[0] == null || !(keyList[0] as ManagedDSSKey).IsCallAppearance)
                     {
                         validationLog.AddEntry(user.ManagedGUID, ValidationAuditCollection.AuditTypeEnum.Error, "DSSKey", "ValidateKeyChange - In order to create a Bridge/Coverage Appearance, button 1 must be a Call Appearance");
                         return false;
@@ -575,7 +575,7 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
                 if (keyNum > 0)
                 {
                     // A button beyond the listed keys has no call appearance before it.
-                    ManagedDSSKey prevKey = keyNum - 1 < keyList.Count ? keyList[(keyNum) - 1] as ManagedDSSKey : null;
+                    ManagedDSSKey prevKey = keyNum - 1 < keyList.Count ? keyList[keyNum - 1] as ManagedDSSKey : null;
                     if ((prevKey == null) || (prevKey != null && !prevKey.IsCallAppearance))
                     {
                         validationLog.AddEntry(user.ManagedGUID, ValidationAuditCollection.AuditTypeEnum.Error, "DSSKey", "ValidateKeyChange - Call Appearance keys must be contiguous");
@@ -1228,11 +1228,11 @@ namespace Galdevia.IPO.ConfigBaseServices.XmlReader
         }
 
         /// <summary>
-        /// Proesses the membership changes for the group.
+        /// Processes the membership changes for the group.
         /// </summary>
         private ArrayList ProcessMembershipChanges(XmlNode group, ManagedCfgHuntGroup groupRec, ValidationAuditCollection validationLog)
         {
-            //Have to use a clone because we need to enumerate the collection to find opperation but can't add inside this loop
+            //Have to use a clone because we need to enumerate the collection to find operation but can't add inside this loop
             ArrayList members = new ArrayList();
             members.AddRange(groupRec.GroupMembers);
             XmlNodeList membershipChanges = XmlHelper.SelectXmlChildNodes(group, "Members/Member");
