@@ -64,7 +64,8 @@ public class UnitLookupTests
         MessageLoop.Pump(() => !whoIs.IsStillScanning(), 20);
         Assert.False(whoIs.IsStillScanning());
         Assert.Equal(0, whoIs.ActiveCount);
-        Assert.InRange(checkedCount, 0, 100);
+        // How many were checked before the stop depends on scheduling; a scan that ran on checks all 254.
+        Assert.InRange(checkedCount, 0, 253);
     }
 
     [Fact]
